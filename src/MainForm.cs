@@ -71,14 +71,22 @@ namespace selrivia
         private Boolean mouseDownOnMain = false;
         private void MainForm_MouseDown(object sender, MouseEventArgs e)
         {
+            mouseDownOnMain = true;
+            mouseX = e.X;
+            mouseY = e.Y;
         }
 
         private void MainForm_MouseUp(object sender, MouseEventArgs e)
         {
+            mouseDownOnMain = false;
         }
 
         private void MainForm_MouseMove(object sender, MouseEventArgs e)
         {
+            if (mouseDownOnMain)
+            {
+                this.Location = new Point(this.Left + e.X - mouseX, this.Top + e.Y - mouseY);
+            }
         }
         // animation
         private void openAnimation()
