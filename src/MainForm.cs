@@ -151,7 +151,7 @@ namespace selrivia
         private void cleanSelect()
         {
             buttonHistory.BackgroundImage = selrivia.Properties.Resources.history_def;
-            buttonPhotogallery.BackgroundImage = selrivia.Properties.Resources.gallery_def;
+            buttonPhotogallery.BackgroundImage = selrivia.Properties.Resources.gallery_def1;
             buttonTurizm.BackgroundImage = selrivia.Properties.Resources.turizm_def;
             buttonMaps.BackgroundImage = selrivia.Properties.Resources.maps_def;
             pictureBoxHistory.Visible = false;
