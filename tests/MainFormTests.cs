@@ -121,6 +121,7 @@ namespace selrivia.Tests
             using (MainForm form = Ui.Open())
             {
                 Ui.Click(form, "buttonMinimize");
+                Ui.WaitFor(() => form.WindowState == FormWindowState.Minimized);
                 Assert.Equal(FormWindowState.Minimized, form.WindowState);
             }
         }
