@@ -245,6 +245,10 @@ namespace selrivia
             // held inside the selected Menu.
             return items[selectedId].getResources(isPrev, isNext);
         }
+        public int getSelectedItem()
+        {
+            return selectedId;
+        }
         /*
          * Setters
          */

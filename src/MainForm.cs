@@ -340,6 +340,7 @@ namespace selrivia
                 // activButton is assigned only after the animation. It must be set before
                 // prevNextManager, which chooses the InfoBlock by comparing against activButton.
                 activButton = buttonHistory;
+                idMenuActiv = infoHistory.getSelectedItem();
                 pictureBoxHistory.Visible = true;
                 panelContent.Visible = true;
                 pictureBoxContent.Visible = true;
@@ -488,6 +489,7 @@ namespace selrivia
                 buttonPhotogallery.BackgroundImage = selrivia.Properties.Resources.gallery_down1;
                 openAnimation();
                 activButton = buttonPhotogallery;
+                idMenuActiv = infoGalery.getSelectedItem();
                 pictureBoxHistory.Visible = true;
                 panelContent.Visible = true;
                 pictureBoxContent.Visible = true;
@@ -502,7 +504,7 @@ namespace selrivia
                 activButton = null;
                 pictureBoxContent.Visible = false;
                 panelContent.Visible = false;
-                panelGalleryButtons.Visible = true;
+                panelGalleryButtons.Visible = false;
                 closeAnimation();
             }
         }
@@ -591,6 +593,7 @@ namespace selrivia
                 buttonTurizm.BackgroundImage = selrivia.Properties.Resources.turizm_down;
                 openAnimation();
                 activButton = buttonTurizm;
+                idMenuActiv = infoTurizm.getSelectedItem();
                 pictureBoxHistory.Visible = true;
                 panelContent.Visible = true;
                 pictureBoxContent.Visible = true;
@@ -771,6 +774,7 @@ namespace selrivia
                 buttonMaps.BackgroundImage = selrivia.Properties.Resources.maps_down;
                 openAnimation();
                 activButton = buttonMaps;
+                idMenuActiv = infoMaps.getSelectedItem();
                 pictureBoxHistory.Visible = true;
                 panelContent.Visible = true;
                 pictureBoxContent.Visible = true;
