@@ -64,7 +64,7 @@ namespace selrivia
             maxItemNumber = 3; // Number of buttons for this kategory
             items = new Menu[maxItemNumber]; // Create item array
 
-            Bitmap[] recourses = { 
+            Bitmap[] resources = { 
                                     Properties.Resources.histZamok_p1,
                                     Properties.Resources.histZamok_p2, 
                                     Properties.Resources.histZamok_p3, 
@@ -73,36 +73,36 @@ namespace selrivia
 
             // Each Menu gets its pages in array order, and the length passed equals the array
             // size. Here 4 pages go to section 0 and 13 to section 1.
-            items[0] = new Menu(recourses, recourses.Length);
+            items[0] = new Menu(resources, resources.Length);
             
             // The same variable is reassigned to a new array, not refilled. Menu objects already
             // built keep the earlier array.
-            recourses = new Bitmap[13];
-            recourses[0] = Properties.Resources.histLegends_p1;
-	        recourses[1] = Properties.Resources.histLegends_p2;
-	        recourses[2] = Properties.Resources.histLegends_p3;
-	        recourses[3] = Properties.Resources.histLegends_p4;
-	        recourses[4] = Properties.Resources.histLegends_p5;
-	        recourses[5] = Properties.Resources.histLegends_p6;
-	        recourses[6] = Properties.Resources.histLegends_p7;
-	        recourses[7] = Properties.Resources.histLegends_p8;
-	        recourses[8] = Properties.Resources.histLegends_p9;
-	        recourses[9] = Properties.Resources.histLegends_p10;
-	        recourses[10] = Properties.Resources.histLegends_p11;
-	        recourses[11] = Properties.Resources.histLegends_p12;
-	        recourses[12] = Properties.Resources.histLegends_p13;
+            resources = new Bitmap[13];
+            resources[0] = Properties.Resources.histLegends_p1;
+	        resources[1] = Properties.Resources.histLegends_p2;
+	        resources[2] = Properties.Resources.histLegends_p3;
+	        resources[3] = Properties.Resources.histLegends_p4;
+	        resources[4] = Properties.Resources.histLegends_p5;
+	        resources[5] = Properties.Resources.histLegends_p6;
+	        resources[6] = Properties.Resources.histLegends_p7;
+	        resources[7] = Properties.Resources.histLegends_p8;
+	        resources[8] = Properties.Resources.histLegends_p9;
+	        resources[9] = Properties.Resources.histLegends_p10;
+	        resources[10] = Properties.Resources.histLegends_p11;
+	        resources[11] = Properties.Resources.histLegends_p12;
+	        resources[12] = Properties.Resources.histLegends_p13;
             
-            items[1] = new Menu(recourses, recourses.Length);
+            items[1] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[6];
-            recourses[0] = Properties.Resources.histVospom_p1;
-	        recourses[1] = Properties.Resources.histVospom_p2;
-	        recourses[2] = Properties.Resources.histVospom_p3;
-	        recourses[3] = Properties.Resources.histVospom_p4;
-	        recourses[4] = Properties.Resources.histVospom_p5;
-	        recourses[5] = Properties.Resources.histVospom_p6;
+            resources = new Bitmap[6];
+            resources[0] = Properties.Resources.histVospom_p1;
+	        resources[1] = Properties.Resources.histVospom_p2;
+	        resources[2] = Properties.Resources.histVospom_p3;
+	        resources[3] = Properties.Resources.histVospom_p4;
+	        resources[4] = Properties.Resources.histVospom_p5;
+	        resources[5] = Properties.Resources.histVospom_p6;
             
-            items[2] = new Menu(recourses, recourses.Length);
+            items[2] = new Menu(resources, resources.Length);
 
         }
         /// <summary>
@@ -113,38 +113,38 @@ namespace selrivia
             // Two gallery sections, with 16 and 9 pages.
             maxItemNumber = 2;
             items = new Menu[maxItemNumber];
-            Bitmap[] recourses = new Bitmap[16];
-            recourses[0] = Properties.Resources.galleryArchitect_p1;
-	        recourses[1] = Properties.Resources.galleryArchitect_p2;
-	        recourses[2] = Properties.Resources.galleryArchitect_p3;
-	        recourses[3] = Properties.Resources.galleryArchitect_p4;
-	        recourses[4] = Properties.Resources.galleryArchitect_p5;
-	        recourses[5] = Properties.Resources.galleryArchitect_p6;
-	        recourses[6] = Properties.Resources.galleryArchitect_p7;
-	        recourses[7] = Properties.Resources.galleryArchitect_p8;
-	        recourses[8] = Properties.Resources.galleryArchitect_p9;
-	        recourses[9] = Properties.Resources.galleryArchitect_p10;
-	        recourses[10] = Properties.Resources.galleryArchitect_p11;
-	        recourses[11] = Properties.Resources.galleryArchitect_p12;
-	        recourses[12] = Properties.Resources.galleryArchitect_p13;
-	        recourses[13] = Properties.Resources.galleryArchitect_p14;
-	        recourses[14] = Properties.Resources.galleryArchitect_p15;
-	        recourses[15] = Properties.Resources.galleryArchitect_p16;
+            Bitmap[] resources = new Bitmap[16];
+            resources[0] = Properties.Resources.galleryArchitect_p1;
+	        resources[1] = Properties.Resources.galleryArchitect_p2;
+	        resources[2] = Properties.Resources.galleryArchitect_p3;
+	        resources[3] = Properties.Resources.galleryArchitect_p4;
+	        resources[4] = Properties.Resources.galleryArchitect_p5;
+	        resources[5] = Properties.Resources.galleryArchitect_p6;
+	        resources[6] = Properties.Resources.galleryArchitect_p7;
+	        resources[7] = Properties.Resources.galleryArchitect_p8;
+	        resources[8] = Properties.Resources.galleryArchitect_p9;
+	        resources[9] = Properties.Resources.galleryArchitect_p10;
+	        resources[10] = Properties.Resources.galleryArchitect_p11;
+	        resources[11] = Properties.Resources.galleryArchitect_p12;
+	        resources[12] = Properties.Resources.galleryArchitect_p13;
+	        resources[13] = Properties.Resources.galleryArchitect_p14;
+	        resources[14] = Properties.Resources.galleryArchitect_p15;
+	        resources[15] = Properties.Resources.galleryArchitect_p16;
 
-            items[0] = new Menu(recourses, recourses.Length);
+            items[0] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[9];
-            recourses[0] = Properties.Resources.galleryPeizazh_p1;
-	        recourses[1] = Properties.Resources.galleryPeizazh_p2;
-	        recourses[2] = Properties.Resources.galleryPeizazh_p3;
-	        recourses[3] = Properties.Resources.galleryPeizazh_p4;
-	        recourses[4] = Properties.Resources.galleryPeizazh_p5;
-	        recourses[5] = Properties.Resources.galleryPeizazh_p6;
-	        recourses[6] = Properties.Resources.galleryPeizazh_p7;
-	        recourses[7] = Properties.Resources.galleryPeizazh_p8;
-	        recourses[8] = Properties.Resources.galleryPeizazh_p9;
+            resources = new Bitmap[9];
+            resources[0] = Properties.Resources.galleryPeizazh_p1;
+	        resources[1] = Properties.Resources.galleryPeizazh_p2;
+	        resources[2] = Properties.Resources.galleryPeizazh_p3;
+	        resources[3] = Properties.Resources.galleryPeizazh_p4;
+	        resources[4] = Properties.Resources.galleryPeizazh_p5;
+	        resources[5] = Properties.Resources.galleryPeizazh_p6;
+	        resources[6] = Properties.Resources.galleryPeizazh_p7;
+	        resources[7] = Properties.Resources.galleryPeizazh_p8;
+	        resources[8] = Properties.Resources.galleryPeizazh_p9;
 
-            items[1] = new Menu(recourses, recourses.Length);
+            items[1] = new Menu(resources, resources.Length);
 
         }
         /// <summary>
@@ -156,59 +156,59 @@ namespace selrivia
             // this kategory.
             maxItemNumber = 5;
             items = new Menu[maxItemNumber];
-            Bitmap[] recourses = new Bitmap[15];
-            recourses[0] = Properties.Resources.turizmPutevoditel_p1;
-	        recourses[1] = Properties.Resources.turizmPutevoditel_p2;
-	        recourses[2] = Properties.Resources.turizmPutevoditel_p3;
-	        recourses[3] = Properties.Resources.turizmPutevoditel_p4;
-	        recourses[4] = Properties.Resources.turizmPutevoditel_p5;
-	        recourses[5] = Properties.Resources.turizmPutevoditel_p6;
-	        recourses[6] = Properties.Resources.turizmPutevoditel_p7;
-	        recourses[7] = Properties.Resources.turizmPutevoditel_p8;
-	        recourses[8] = Properties.Resources.turizmPutevoditel_p9;
-	        recourses[9] = Properties.Resources.turizmPutevoditel_p10;
-	        recourses[10] = Properties.Resources.turizmPutevoditel_p11;
-	        recourses[11] = Properties.Resources.turizmPutevoditel_p12;
-	        recourses[12] = Properties.Resources.turizmPutevoditel_p13;
-	        recourses[13] = Properties.Resources.turizmPutevoditel_p14;
-	        recourses[14] = Properties.Resources.turizmPutevoditel_p15;
+            Bitmap[] resources = new Bitmap[15];
+            resources[0] = Properties.Resources.turizmPutevoditel_p1;
+	        resources[1] = Properties.Resources.turizmPutevoditel_p2;
+	        resources[2] = Properties.Resources.turizmPutevoditel_p3;
+	        resources[3] = Properties.Resources.turizmPutevoditel_p4;
+	        resources[4] = Properties.Resources.turizmPutevoditel_p5;
+	        resources[5] = Properties.Resources.turizmPutevoditel_p6;
+	        resources[6] = Properties.Resources.turizmPutevoditel_p7;
+	        resources[7] = Properties.Resources.turizmPutevoditel_p8;
+	        resources[8] = Properties.Resources.turizmPutevoditel_p9;
+	        resources[9] = Properties.Resources.turizmPutevoditel_p10;
+	        resources[10] = Properties.Resources.turizmPutevoditel_p11;
+	        resources[11] = Properties.Resources.turizmPutevoditel_p12;
+	        resources[12] = Properties.Resources.turizmPutevoditel_p13;
+	        resources[13] = Properties.Resources.turizmPutevoditel_p14;
+	        resources[14] = Properties.Resources.turizmPutevoditel_p15;
 
-            items[0] = new Menu(recourses, recourses.Length);
+            items[0] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[8];
-            recourses[0] = Properties.Resources.turizmPeshMarshrut_p1;
-	        recourses[1] = Properties.Resources.turizmPeshMarshrut_p2;
-	        recourses[2] = Properties.Resources.turizmPeshMarshrut_p3;
-	        recourses[3] = Properties.Resources.turizmPeshMarshrut_p4;
-	        recourses[4] = Properties.Resources.turizmPeshMarshrut_p5;
-	        recourses[5] = Properties.Resources.turizmPeshMarshrut_p6;
-	        recourses[6] = Properties.Resources.turizmPeshMarshrut_p7;
-	        recourses[7] = Properties.Resources.turizmPeshMarshrut_p8;
+            resources = new Bitmap[8];
+            resources[0] = Properties.Resources.turizmPeshMarshrut_p1;
+	        resources[1] = Properties.Resources.turizmPeshMarshrut_p2;
+	        resources[2] = Properties.Resources.turizmPeshMarshrut_p3;
+	        resources[3] = Properties.Resources.turizmPeshMarshrut_p4;
+	        resources[4] = Properties.Resources.turizmPeshMarshrut_p5;
+	        resources[5] = Properties.Resources.turizmPeshMarshrut_p6;
+	        resources[6] = Properties.Resources.turizmPeshMarshrut_p7;
+	        resources[7] = Properties.Resources.turizmPeshMarshrut_p8;
 
-            items[1] = new Menu(recourses, recourses.Length);
+            items[1] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[8];
-            recourses[0] = Properties.Resources.turizmVelomarshrut_p1;
-	        recourses[1] = Properties.Resources.turizmVelomarshrut_p2;
-	        recourses[2] = Properties.Resources.turizmVelomarshrut_p3;
-	        recourses[3] = Properties.Resources.turizmVelomarshrut_p4;
-	        recourses[4] = Properties.Resources.turizmVelomarshrut_p5;
-	        recourses[5] = Properties.Resources.turizmVelomarshrut_p6;
-	        recourses[6] = Properties.Resources.turizmVelomarshrut_p7;
-	        recourses[7] = Properties.Resources.turizmVelomarshrut_p8;
-            items[2] = new Menu(recourses, recourses.Length);
+            resources = new Bitmap[8];
+            resources[0] = Properties.Resources.turizmVelomarshrut_p1;
+	        resources[1] = Properties.Resources.turizmVelomarshrut_p2;
+	        resources[2] = Properties.Resources.turizmVelomarshrut_p3;
+	        resources[3] = Properties.Resources.turizmVelomarshrut_p4;
+	        resources[4] = Properties.Resources.turizmVelomarshrut_p5;
+	        resources[5] = Properties.Resources.turizmVelomarshrut_p6;
+	        resources[6] = Properties.Resources.turizmVelomarshrut_p7;
+	        resources[7] = Properties.Resources.turizmVelomarshrut_p8;
+            items[2] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[2];
-            recourses[0] = Properties.Resources.turizmSovety_p1;
-	        recourses[1] = Properties.Resources.turizmSovety_p2;
+            resources = new Bitmap[2];
+            resources[0] = Properties.Resources.turizmSovety_p1;
+	        resources[1] = Properties.Resources.turizmSovety_p2;
 
-            items[3] = new Menu(recourses, recourses.Length);
+            items[3] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[2];
-            recourses[0] = Properties.Resources.turizmPamyatka_p1;
-	        recourses[1] = Properties.Resources.turizmPamyatka_p2;
+            resources = new Bitmap[2];
+            resources[0] = Properties.Resources.turizmPamyatka_p1;
+	        resources[1] = Properties.Resources.turizmPamyatka_p2;
             
-            items[4] = new Menu(recourses, recourses.Length);
+            items[4] = new Menu(resources, resources.Length);
         }
         /// <summary>
         ///  System  Map creation block
@@ -219,19 +219,19 @@ namespace selrivia
             // nowhere to go.
             maxItemNumber = 3;
             items = new Menu[maxItemNumber];
-            Bitmap[] recourses = new Bitmap[1];
-            recourses[0] = Properties.Resources.MapUlObl;
+            Bitmap[] resources = new Bitmap[1];
+            resources[0] = Properties.Resources.MapUlObl;
 
-            items[0] = new Menu(recourses,recourses.Length);
+            items[0] = new Menu(resources,resources.Length);
 
-            recourses = new Bitmap[1];
-            recourses[0] = Properties.Resources.mapSursRaion;
-            items[1] = new Menu(recourses, recourses.Length);
+            resources = new Bitmap[1];
+            resources[0] = Properties.Resources.mapSursRaion;
+            items[1] = new Menu(resources, resources.Length);
 
-            recourses = new Bitmap[2];
-            recourses[0] = Properties.Resources.mapMarshruty_p1;
-	        recourses[1] = Properties.Resources.mapMarshruty_p2;
-            items[2] = new Menu(recourses, recourses.Length);
+            resources = new Bitmap[2];
+            resources[0] = Properties.Resources.mapMarshruty_p1;
+	        resources[1] = Properties.Resources.mapMarshruty_p2;
+            items[2] = new Menu(resources, resources.Length);
         }
         /*
          * Getters
